@@ -1,0 +1,12 @@
+using Telerik.Windows.Controls;
+
+namespace CustomersRibbonTab
+{
+    public partial class Ribbon : RadRibbonTab
+    {
+        public Ribbon()
+        {
+            InitializeComponent();
+        }
+    }
+}
